@@ -1,0 +1,14 @@
+using System.Management;
+using System.Timers;
+using RalteRia.Interfaces;
+
+internal sealed class Module1
+{
+    /// <summary>
+    /// Returns its argument unchanged; every int value, negatives included, passes through.
+    /// </summary>
+    public static int gl(int @as)
+    {
+        return @as;
+    }
+}
