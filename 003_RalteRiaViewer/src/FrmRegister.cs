@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace RalteRiaViewer
 {
-    internal sealed partial class FrmRegister
+    internal sealed partial class FrmRegister : Form
     {
         /// <summary>
         /// These are assigned only when OK passes validation, so they stay null after Cancel.

@@ -1,0 +1,4 @@
+// Module1 imports this namespace; the part holds no type of it.
+namespace RalteRia.Interfaces
+{
+}
