@@ -5,6 +5,7 @@ namespace RalteRiaViewer.Tests
 {
     public class CommonUiTests
     {
+        // Mono here hands a URL to no program, so every launch fails.
         [Fact]
         public void UrlThatCannotBeLaunchedIsReportedUnderTheProductNameAndGivesFalse()
         {
@@ -14,7 +15,7 @@ namespace RalteRiaViewer.Tests
             {
                 message = box.Text + ": " + Ui.MessageText(box);
                 box.Close();
-            }, () => Ui.WithoutUrlHandler(() => outcome = CommonUi.OpenUrlInExternalBrowser("http://localhost/")));
+            }, () => outcome = CommonUi.OpenUrlInExternalBrowser("http://localhost/"));
 
             Assert.False(outcome);
             Assert.Equal("RalteRia Viewer: Unable to launch http://localhost/", message);

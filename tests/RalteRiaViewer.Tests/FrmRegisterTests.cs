@@ -107,12 +107,13 @@ namespace RalteRiaViewer.Tests
             }
         }
 
+        // Mono here hands a URL to no program, so every launch fails.
         [Fact]
         public void BuyReportsAShopThatCannotBeLaunched()
         {
             using (FrmRegister register = Shown())
             {
-                var messages = Ui.Messages(() => Ui.WithoutUrlHandler(() => Ui.Find<Button>(register, "btnBuy").PerformClick()));
+                var messages = Ui.Messages(() => Ui.Find<Button>(register, "btnBuy").PerformClick());
 
                 Assert.Equal(new[] { "Unable to launch http://www.vendor-shop.example/software/order" }, messages);
             }

@@ -55,23 +55,6 @@ namespace RalteRiaViewer.Tests
             return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
-        /// <summary>
-        /// Runs the action with no program on the PATH that could open a URL, so that a launch fails.
-        /// </summary>
-        public static void WithoutUrlHandler(Action action)
-        {
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", "/nonexistent");
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
-        }
-
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
