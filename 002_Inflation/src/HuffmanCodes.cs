@@ -1,12 +1,12 @@
 namespace Inflation
 {
 	/// <summary>
-	/// The decoding trees of one block: cb for literals and lengths, cc for distances.
+	/// The decoding trees of one block: one for literals and lengths, one for distances.
 	/// </summary>
 	internal sealed class HuffmanCodes
 	{
-		internal HuffmanNode cb;
+		internal HuffmanNode LiteralLengthTree;
 
-		internal HuffmanNode cc;
+		internal HuffmanNode DistanceTree;
 	}
 }

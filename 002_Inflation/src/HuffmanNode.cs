@@ -1,17 +1,17 @@
 namespace Inflation
 {
 	/// <summary>
-	/// A node of a decoding tree: bw is true on a leaf, whose symbol is bx; bz is the child for a
-	/// 0 bit and ca the child for a 1 bit.
+	/// A node of a decoding tree: a leaf holds a symbol; Zero is the child for a 0 bit and One the
+	/// child for a 1 bit.
 	/// </summary>
 	internal sealed class HuffmanNode
 	{
-		internal bool bw;
+		internal bool IsLeaf;
 
-		internal int bx;
+		internal int Symbol;
 
-		internal HuffmanNode bz;
+		internal HuffmanNode Zero;
 
-		internal HuffmanNode ca;
+		internal HuffmanNode One;
 	}
 }

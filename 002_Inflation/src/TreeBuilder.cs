@@ -8,12 +8,12 @@ namespace Inflation
 		/// <summary>
 		/// The order in which a dynamic block gives the code lengths of the code length alphabet.
 		/// </summary>
-		internal static readonly int[] be = new int[] { 16, 17, 18, 0, 8, 7, 9, 6, 10, 5, 11, 4, 12, 3, 13, 2, 14, 1, 15 };
+		internal static readonly int[] CodeLengthOrder = new int[] { 16, 17, 18, 0, 8, 7, 9, 6, 10, 5, 11, 4, 12, 3, 13, 2, 14, 1, 15 };
 
 		/// <summary>
 		/// Base distance of distance codes 0..29.
 		/// </summary>
-		internal static readonly int[] bh = new int[]
+		internal static readonly int[] DistanceBase = new int[]
 		{
 			1, 2, 3, 4, 5, 7, 9, 13, 17, 25, 33, 49, 65, 97, 129, 193,
 			257, 385, 513, 769, 1025, 1537, 2049, 3073, 4097, 6145, 8193, 12289, 16385, 24577
@@ -22,7 +22,7 @@ namespace Inflation
 		/// <summary>
 		/// Extra bits of distance codes 0..29.
 		/// </summary>
-		internal static readonly int[] bi = new int[]
+		internal static readonly int[] DistanceExtraBits = new int[]
 		{
 			0, 0, 0, 0, 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, 7, 7, 8, 8, 9, 9, 10, 10, 11, 11, 12, 12, 13, 13
 		};
@@ -41,9 +41,9 @@ namespace Inflation
 		/// The fixed codes: literal/length code lengths 8 for 0-143, 9 for 144-255, 7 for 256-279
 		/// and 8 for 280-287; distance code lengths 5.
 		/// </summary>
-		internal static readonly HuffmanCodes bd = TreeBuilder.FixedCodes();
+		internal static readonly HuffmanCodes FixedCodes = TreeBuilder.BuildFixedCodes();
 
-		private static HuffmanCodes FixedCodes()
+		private static HuffmanCodes BuildFixedCodes()
 		{
 			int[] literalLengths = new int[288];
 			for (int i = 0; i < literalLengths.Length; i++)
@@ -55,13 +55,13 @@ namespace Inflation
 			{
 				distanceLengths[i] = 5;
 			}
-			return TreeBuilder.bj(TreeBuilder.bj(literalLengths), TreeBuilder.bj(distanceLengths));
+			return TreeBuilder.BuildCodes(TreeBuilder.AssignCodes(literalLengths), TreeBuilder.AssignCodes(distanceLengths));
 		}
 
 		/// <summary>
 		/// Base length and extra bits of length symbols 257..285.
 		/// </summary>
-		internal static void bj(int symbol, out int baseLength, out int extraBits)
+		internal static void GetLengthBase(int symbol, out int baseLength, out int extraBits)
 		{
 			baseLength = TreeBuilder.lengthBase[symbol - 257];
 			extraBits = TreeBuilder.lengthExtraBits[symbol - 257];
@@ -70,31 +70,31 @@ namespace Inflation
 		/// <summary>
 		/// Entries with the given code lengths and their canonical codes.
 		/// </summary>
-		internal static HuffmanEntry[] bj(int[] lengths)
+		internal static HuffmanEntry[] AssignCodes(int[] lengths)
 		{
 			HuffmanEntry[] entries = new HuffmanEntry[lengths.Length];
 			for (int i = 0; i < lengths.Length; i++)
 			{
-				entries[i].bv = lengths[i];
+				entries[i].Length = lengths[i];
 			}
-			return TreeBuilder.bj(entries);
+			return TreeBuilder.AssignCodes(entries);
 		}
 
 		/// <summary>
 		/// Gives the entries their canonical codes in place: shorter codes first, and codes of one
 		/// length in the order of their symbols.
 		/// </summary>
-		internal static HuffmanEntry[] bj(HuffmanEntry[] entries)
+		internal static HuffmanEntry[] AssignCodes(HuffmanEntry[] entries)
 		{
 			int maxLength = 0;
 			foreach (HuffmanEntry entry in entries)
 			{
-				maxLength = global::System.Math.Max(maxLength, entry.bv);
+				maxLength = global::System.Math.Max(maxLength, entry.Length);
 			}
 			int[] lengthCount = new int[maxLength + 1];
 			foreach (HuffmanEntry entry in entries)
 			{
-				lengthCount[entry.bv]++;
+				lengthCount[entry.Length]++;
 			}
 			lengthCount[0] = 0;
 			int[] nextCode = new int[maxLength + 1];
@@ -106,9 +106,9 @@ namespace Inflation
 			}
 			for (int i = 0; i < entries.Length; i++)
 			{
-				if (entries[i].bv > 0)
+				if (entries[i].Length > 0)
 				{
-					entries[i].code = nextCode[entries[i].bv]++;
+					entries[i].Code = nextCode[entries[i].Length]++;
 				}
 			}
 			return entries;
@@ -117,27 +117,27 @@ namespace Inflation
 		/// <summary>
 		/// The decoding tree of the entries, each code taken from its most significant bit.
 		/// </summary>
-		internal static HuffmanNode gr(HuffmanEntry[] entries)
+		internal static HuffmanNode BuildTree(HuffmanEntry[] entries)
 		{
 			HuffmanNode root = new HuffmanNode();
 			for (int symbol = 0; symbol < entries.Length; symbol++)
 			{
 				HuffmanNode node = root;
-				for (int bit = entries[symbol].bv - 1; bit >= 0; bit--)
+				for (int bit = entries[symbol].Length - 1; bit >= 0; bit--)
 				{
-					if (((entries[symbol].code >> bit) & 1) > 0)
+					if (((entries[symbol].Code >> bit) & 1) > 0)
 					{
-						node = node.ca ?? (node.ca = new HuffmanNode());
+						node = node.One ?? (node.One = new HuffmanNode());
 					}
 					else
 					{
-						node = node.bz ?? (node.bz = new HuffmanNode());
+						node = node.Zero ?? (node.Zero = new HuffmanNode());
 					}
 				}
 				if (node != root)
 				{
-					node.bw = true;
-					node.bx = symbol;
+					node.IsLeaf = true;
+					node.Symbol = symbol;
 				}
 			}
 			return root;
@@ -146,11 +146,11 @@ namespace Inflation
 		/// <summary>
 		/// The decoding trees of one block.
 		/// </summary>
-		internal static HuffmanCodes bj(HuffmanEntry[] literals, HuffmanEntry[] distances)
+		internal static HuffmanCodes BuildCodes(HuffmanEntry[] literals, HuffmanEntry[] distances)
 		{
 			HuffmanCodes codes = new HuffmanCodes();
-			codes.cb = TreeBuilder.gr(literals);
-			codes.cc = TreeBuilder.gr(distances);
+			codes.LiteralLengthTree = TreeBuilder.BuildTree(literals);
+			codes.DistanceTree = TreeBuilder.BuildTree(distances);
 			return codes;
 		}
 	}
