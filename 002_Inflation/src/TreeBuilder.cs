@@ -1,3 +1,5 @@
+using System;
+
 namespace Inflation
 {
 	/// <summary>
@@ -41,7 +43,7 @@ namespace Inflation
 		/// The fixed codes: literal/length code lengths 8 for 0-143, 9 for 144-255, 7 for 256-279
 		/// and 8 for 280-287; distance code lengths 5.
 		/// </summary>
-		internal static readonly HuffmanCodes FixedCodes = TreeBuilder.BuildFixedCodes();
+		internal static readonly HuffmanCodes FixedCodes = BuildFixedCodes();
 
 		private static HuffmanCodes BuildFixedCodes()
 		{
@@ -55,7 +57,7 @@ namespace Inflation
 			{
 				distanceLengths[i] = 5;
 			}
-			return TreeBuilder.BuildCodes(TreeBuilder.AssignCodes(literalLengths), TreeBuilder.AssignCodes(distanceLengths));
+			return BuildCodes(AssignCodes(literalLengths), AssignCodes(distanceLengths));
 		}
 
 		/// <summary>
@@ -63,8 +65,8 @@ namespace Inflation
 		/// </summary>
 		internal static void GetLengthBase(int symbol, out int baseLength, out int extraBits)
 		{
-			baseLength = TreeBuilder.lengthBase[symbol - 257];
-			extraBits = TreeBuilder.lengthExtraBits[symbol - 257];
+			baseLength = lengthBase[symbol - 257];
+			extraBits = lengthExtraBits[symbol - 257];
 		}
 
 		/// <summary>
@@ -77,7 +79,7 @@ namespace Inflation
 			{
 				entries[i].Length = lengths[i];
 			}
-			return TreeBuilder.AssignCodes(entries);
+			return AssignCodes(entries);
 		}
 
 		/// <summary>
@@ -89,7 +91,7 @@ namespace Inflation
 			int maxLength = 0;
 			foreach (HuffmanEntry entry in entries)
 			{
-				maxLength = global::System.Math.Max(maxLength, entry.Length);
+				maxLength = Math.Max(maxLength, entry.Length);
 			}
 			int[] lengthCount = new int[maxLength + 1];
 			foreach (HuffmanEntry entry in entries)
@@ -149,8 +151,8 @@ namespace Inflation
 		internal static HuffmanCodes BuildCodes(HuffmanEntry[] literals, HuffmanEntry[] distances)
 		{
 			HuffmanCodes codes = new HuffmanCodes();
-			codes.LiteralLengthTree = TreeBuilder.BuildTree(literals);
-			codes.DistanceTree = TreeBuilder.BuildTree(distances);
+			codes.LiteralLengthTree = BuildTree(literals);
+			codes.DistanceTree = BuildTree(distances);
 			return codes;
 		}
 	}
