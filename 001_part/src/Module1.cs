@@ -7,8 +7,8 @@ internal sealed class Module1
     /// <summary>
     /// Returns its argument unchanged; every int value, negatives included, passes through.
     /// </summary>
-    public static int gl(int @as)
+    public static int Identity(int value)
     {
-        return @as;
+        return value;
     }
 }

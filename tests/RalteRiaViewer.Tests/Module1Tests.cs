@@ -5,10 +5,10 @@ namespace RalteRiaViewer.Tests
     public class Module1Tests
     {
         [Fact]
-        public void GlReturnsItsArgumentUnchanged()
+        public void IdentityReturnsItsArgumentUnchanged()
         {
-            Assert.Equal(-7, Module1.gl(-7));
-            Assert.Equal(int.MaxValue, Module1.gl(int.MaxValue));
+            Assert.Equal(-7, Module1.Identity(-7));
+            Assert.Equal(int.MaxValue, Module1.Identity(int.MaxValue));
         }
     }
 }
