@@ -393,8 +393,8 @@ namespace RalteRiaViewer
         {
             // This only blocks the keystroke. Pasted or assigned text is cleaned by the string
             // overload below.
-            e.SuppressKeyPress = (!allowDash && e.KeyValue == 189) || //suppress hyphen
-                                  e.KeyValue == 192; //suppress grave accent
+            e.SuppressKeyPress = (!allowDash && e.KeyCode == Keys.OemMinus) || //suppress hyphen
+                                  e.KeyCode == Keys.Oemtilde; //suppress grave accent
         }
 
         /// <summary>
