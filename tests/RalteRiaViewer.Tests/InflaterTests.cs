@@ -59,5 +59,31 @@ namespace RalteRiaViewer.Tests
 
             Assert.False(reader.Skip(1));
         }
+
+        [Fact]
+        public void StoredBlockWaitsForShortReadsAndFailsWhenCutShort()
+        {
+            var output = new MemoryStream();
+
+            Inflater.CopyStream(new OneByteStream(Stored), output);
+
+            Assert.Equal("stored", Encoding.ASCII.GetString(output.ToArray()));
+            Assert.Throws<EndOfStreamException>(() => Inflater.CopyStream(new MemoryStream(Stored, 0, 5), new MemoryStream()));
+        }
+
+        /// <summary>
+        /// Hands out a byte a read, as a network stream may.
+        /// </summary>
+        private sealed class OneByteStream : MemoryStream
+        {
+            public OneByteStream(byte[] data) : base(data)
+            {
+            }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                return base.Read(buffer, offset, System.Math.Min(count, 1));
+            }
+        }
     }
 }
