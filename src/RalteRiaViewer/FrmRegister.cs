@@ -257,10 +257,9 @@ namespace RalteRiaViewer
                 if (previousBlockTextbox.TextLength > 0)
                 {
                     //Don't delete prior textbox character if text was selected in this textbox
-                    if (thisBlockTextbox.SelectionLength <= 1)
+                    if (thisBlockTextbox.SelectionLength == 0)
                     {
-                        // A selection of more than one character in this block leaves the previous
-                        // block's text untouched.
+                        // With no selection in this block, the previous block loses its last character.
                         previousBlockTextbox.Text = previousBlockTextbox.Text.Substring(0, previousBlockTextbox.TextLength - 1);
                     }
                     previousBlockTextbox.Select(previousBlockTextbox.TextLength, 0);
